@@ -14,7 +14,7 @@ internal sealed class _SmallBasicProgram
 
 	private static Primitive tt;
 
-	internal static void _Main()
+	internal static void Main()
 	{
 		SmallBasicApplication.BeginProgram();
 		GraphicsWindow.Clear();
